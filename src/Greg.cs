@@ -348,13 +348,12 @@ namespace Culminating_zenbetix
             {
                 for (int i = 0; i < obsticals.Length; i++)
                 {
-                    // An obstacle kills only while both members of pair i are still visible.
-                    // Knocking away either member makes the pair harmless.
-                    if ((lblGuy.Bounds.IntersectsWith(obsticals[i].Bounds)) && obsticals[i].Visible == true && obsticals2[i].Visible == true)
+                    // An obstacle kills while it is visible; knocking it away makes it harmless.
+                    if ((lblGuy.Bounds.IntersectsWith(obsticals[i].Bounds)) && obsticals[i].Visible == true)
                     {
                         lose();
                     }
-                    if ((lblGuy.Bounds.IntersectsWith(obsticals2[i].Bounds)) && obsticals[i].Visible == true && obsticals2[i].Visible == true)
+                    if ((lblGuy.Bounds.IntersectsWith(obsticals2[i].Bounds)) && obsticals2[i].Visible == true)
                     {
                         lose();
                     }
@@ -552,10 +551,11 @@ namespace Culminating_zenbetix
             lblGuy.Left += speedL;
             lblGuy.Top += speedT;
 
-            // After level 18 the obstacles move vertically. direction is set true and is never
-            // cleared in this class, so sidesAtop switches its edge checks to match.
+            // After level 18 the obstacles move vertically. direction follows the way they move,
+            // so sidesAtop switches its edge checks to match.
             if (level <= 18)//after 18 levels, the playing feild becomes to small for the obsticals to leave
             {
+                direction = false;
                 for (int i = 0; i < obsticals.Length; i++)
                 {
 
