@@ -34,7 +34,7 @@ namespace Culminating_zenbetix.Tests
                 }
             };
             closer.Start();
-            CursorAt(new Point(Field.Right + 60, Field.Bottom - 60));
+            ParkCursor();
         }
 
         public T Get<T>(string name) => (T)typeof(Greg).GetField(name, Private).GetValue(Form);
@@ -59,6 +59,8 @@ namespace Culminating_zenbetix.Tests
             typeof(Control).GetMethod(down ? "OnKeyDown" : "OnKeyUp", Private).Invoke(Form, new object[] { new KeyEventArgs(key) });
         public void Click(Control control) => typeof(Control).GetMethod("OnClick", Private).Invoke(control, new object[] { EventArgs.Empty });
         public void CursorAt(Point client) => Cursor.Position = Form.PointToScreen(client);
+        /// <summary>Puts the cursor right of the field, where the shield touches nothing.</summary>
+        public void ParkCursor() => CursorAt(new Point(Field.Right + 60, Field.Bottom - 60));
 
         /// <summary>Hides every obstacle, so that only the ones a test puts back can touch the player.</summary>
         public void ClearObstacles()
@@ -153,7 +155,7 @@ namespace Culminating_zenbetix.Tests
                 game.Tick();
                 Assert.False(obstacle.Visible);
 
-                game.CursorAt(new Point(game.Field.Right + 60, game.Field.Bottom - 60));
+                game.ParkCursor();
                 game.Tick();
                 Assert.False(game.Shield.Visible);
                 Assert.Empty(game.Messages);
@@ -450,7 +452,7 @@ namespace Culminating_zenbetix.Tests
                 game.Tick(2);
                 Assert.False(knocked.Visible);
 
-                game.CursorAt(new Point(game.Field.Right + 60, game.Field.Bottom - 60));
+                game.ParkCursor();
                 game.OnGuy(game.Obstacles2[0]);
                 game.Tick();
                 Assert.Equal(new[] { "You lose!!" }, game.Messages);
