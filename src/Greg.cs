@@ -157,6 +157,8 @@ namespace Culminating_zenbetix
             lblLightsaber.Width = 10;
             minitime = 0;
             time = 0;
+            cuttime = 0;
+            OspeedL = 3;
             // Starts the grace period: collisionlose ignores obstacle hits until minitime reaches
             // 200 ticks, about 4 seconds at the 20 ms timer interval.
             timestart = true;
@@ -348,12 +350,13 @@ namespace Culminating_zenbetix
             {
                 for (int i = 0; i < obsticals.Length; i++)
                 {
-                    // An obstacle kills while it is visible; knocking it away makes it harmless.
-                    if ((lblGuy.Bounds.IntersectsWith(obsticals[i].Bounds)) && obsticals[i].Visible == true)
+                    // An obstacle kills while it is visible; knocking it away makes it harmless. lose()
+                    // starts the grace period, so further hits in the same tick are ignored.
+                    if ((lblGuy.Bounds.IntersectsWith(obsticals[i].Bounds)) && obsticals[i].Visible == true && !timestart)
                     {
                         lose();
                     }
-                    if ((lblGuy.Bounds.IntersectsWith(obsticals2[i].Bounds)) && obsticals2[i].Visible == true)
+                    if ((lblGuy.Bounds.IntersectsWith(obsticals2[i].Bounds)) && obsticals2[i].Visible == true && !timestart)
                     {
                         lose();
                     }
@@ -430,7 +433,7 @@ namespace Culminating_zenbetix
                 }
                 else if (cuttime >= 2)
                 {
-                    lblGuy.Text = "Alex is Awesome";
+                    lblGuy.Text = "Stop that!";
                 }
 
             }
@@ -779,8 +782,6 @@ namespace Culminating_zenbetix
             timer1.Enabled = true;
             for (int i = 0; i < obsticals.Length; i++)
             {
-                points[i].Visible = true;
-                points[i + 6].Visible = true;
                 obsticals[i].Visible = true;
                 obsticals2[i].Visible = true;
             }

@@ -167,9 +167,22 @@ namespace Culminating_zenbetix.Tests
         {
             using (var game = new Game())
             {
+                var onGuy = new Point(game.Guy.Left + game.Guy.Width / 2, game.Guy.Top + game.Guy.Height / 2);
+                // Hits taken in a game lost to an obstacle do not count in the next game.
                 game.Start();
                 game.ClearObstacles();
-                game.CursorAt(new Point(game.Guy.Left + game.Guy.Width / 2, game.Guy.Top + game.Guy.Height / 2));
+                game.CursorAt(onGuy);
+                game.Tick(10);
+                game.ParkCursor();
+                game.Tick();
+                game.OnGuy(game.Obstacles[0]);
+                game.Tick();
+                Assert.Equal(new[] { "You lose!!" }, game.Messages);
+                game.Messages.Clear();
+
+                game.Start();
+                game.ClearObstacles();
+                game.CursorAt(onGuy);
                 game.Tick(3);
                 Assert.Equal(Color.PaleGreen, game.Guy.BackColor);
                 game.Tick(13);
@@ -237,7 +250,10 @@ namespace Culminating_zenbetix.Tests
                 game.Start();
                 game.ClearObstacles();
                 game.Set("level", 12);
+                // Three obstacles at once, two of them a pair, still lose only once.
                 game.OnGuy(game.Obstacles[0]);
+                game.OnGuy(game.Obstacles2[0]);
+                game.OnGuy(game.Obstacles[1]);
                 game.Tick();
                 Assert.Equal(new[] { "You lose!!" }, game.Messages);
                 Assert.Equal(new[] { "20", "17", "16", "13", "12", "11" }, game.Table);
@@ -286,6 +302,15 @@ namespace Culminating_zenbetix.Tests
                 int left = game.Obstacles[0].Left;
                 game.Tick();
                 Assert.Equal(left + 5, game.Obstacles[0].Left);
+
+                // A new game after a loss starts at the first speed again.
+                game.OnGuy(stalker);
+                game.Tick();
+                game.Start();
+                game.ClearObstacles();
+                left = game.Obstacles[0].Left;
+                game.Tick();
+                Assert.Equal(left + 3, game.Obstacles[0].Left);
             }
         }
 
@@ -382,6 +407,9 @@ namespace Culminating_zenbetix.Tests
             {
                 Button resume = game.Get<Button>("butResume");
                 game.Start();
+                game.ClearObstacles();
+                game.OnGuy(game.Coins[0]);
+                game.Tick();
                 game.Key(Keys.P);
                 Assert.False(game.Timer.Enabled);
                 Assert.True(resume.Visible);
@@ -389,6 +417,8 @@ namespace Culminating_zenbetix.Tests
                 resume.PerformClick();
                 Assert.True(game.Timer.Enabled);
                 Assert.False(resume.Visible);
+                // A coin taken before the pause stays taken.
+                Assert.False(game.Coins[0].Visible);
 
                 game.Get<ToolStripMenuItem>("submnuPause").PerformClick();
                 Assert.False(game.Timer.Enabled);
