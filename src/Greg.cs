@@ -8,7 +8,7 @@ namespace Culminating_zenbetix
     public partial class Greg : Form
     {
 
-        Random evtetix = new Random();
+        Random random = new Random();
 
         private Label[] obsticals;
         private Label[] obsticals2;
@@ -137,8 +137,8 @@ namespace Culminating_zenbetix
                 
                 if (level >= 10)//after 10 levels the size of the playing field becomes a little smaller so the points must move for the player to be able to reach them on the edges
                 {
-                    points[i].Left = evtetix.Next(53, 810);
-                    points[i].Top = evtetix.Next(45, 599);
+                    points[i].Left = random.Next(53, 810);
+                    points[i].Top = random.Next(45, 599);
                 }
                 points[i].Visible = false;
                 points[i + 6].Visible = false;
@@ -315,8 +315,8 @@ namespace Culminating_zenbetix
             {
                 for (int i = 0; i < points.Length; i++)
                 {
-                    points[i].Left = evtetix.Next(53, 810);
-                    points[i].Top = evtetix.Next(45, 599);
+                    points[i].Left = random.Next(53, 810);
+                    points[i].Top = random.Next(45, 599);
 
 
                 }
@@ -587,14 +587,14 @@ namespace Culminating_zenbetix
                     if (obsticals[i].Top <= lblField.Top)
                     {
                         obsticals[i].Top = 616;//when obsticals leave the feild, theyre moved to the other side of the feild as to keep the game running for
-                        obsticals[i].Left = evtetix.Next(12, 725); //when the user hits them in the next level, or if the user misses it at a past level and stumbles
+                        obsticals[i].Left = random.Next(12, 725); //when the user hits them in the next level, or if the user misses it at a past level and stumbles
                         obsticals[i].Visible = true;//upon it there is no way he could get out.
                     }
 
                     if (obsticals2[i].Bottom >= lblField.Bottom)
                     {
                         obsticals2[i].Top = 12;
-                        obsticals2[i].Left = evtetix.Next(12, 725);
+                        obsticals2[i].Left = random.Next(12, 725);
                         obsticals2[i].Visible = true;
                     }
 
@@ -605,13 +605,13 @@ namespace Culminating_zenbetix
                     {
                         if (obsticals[i].Right >= lblField.Right) //switching from horizontal moving bricks to vertical moving bricks requires the
                         {                                        //if statments to be different
-                            obsticals[i].Top = evtetix.Next(30, 625);
+                            obsticals[i].Top = random.Next(30, 625);
                             obsticals[i].Left = 1;
                             obsticals[i].Visible = true;
                         }
                         if (obsticals2[i].Left <= lblField.Left)
                         {
-                            obsticals2[i].Top = evtetix.Next(30, 625);
+                            obsticals2[i].Top = random.Next(30, 625);
                             obsticals2[i].Left = 780;
                             obsticals2[i].Visible = true;
                         }
@@ -749,8 +749,8 @@ namespace Culminating_zenbetix
 
                 if (level >= 10)
                 {
-                    points[i].Left = evtetix.Next(53, 810);
-                    points[i].Top = evtetix.Next(45, 599);
+                    points[i].Left = random.Next(53, 810);
+                    points[i].Top = random.Next(45, 599);
                 }
                 points[i].Visible = true;
                 points[i + 6].Visible = true;
