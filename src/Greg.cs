@@ -89,14 +89,14 @@ namespace Culminating_zenbetix
                 
                 // Scores must be numeric text; int.Parse throws on any other label text. The table
                 // is kept in descending order, and the level is written into the first slot it
-                // equals or beats. Setting i to 6 ends the search at that slot.
+                // equals or beats. Setting i to highs.Length ends the search at that slot.
                 if (level >= int.Parse(highs[i].Text))
                 {
                     temp2 = int.Parse(highs[i].Text);
                     highs[i].Text = "" + level;
                     loopt = true;
                     iish = i;
-                    i = 6;
+                    i = highs.Length;
                 }
             }
             // Every entry below the new one moves down a slot and the last one drops off. Example:
